@@ -1,0 +1,5 @@
+using System.Xml.Xsl;
+
+namespace LCM910
+{
+}

@@ -1,0 +1,5 @@
+using BinarySerialize;
+
+namespace LCM910
+{
+}
