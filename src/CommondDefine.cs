@@ -599,29 +599,6 @@ namespace LCM910
     #endregion
 
     /// <summary>
-    /// 模块编号
-    /// </summary>
-    public enum MODULE_ID
-    {
-        /// <summary>
-        /// Only the first member is explicit, so the following ones count up by 1 from 0x060001
-        /// (ModulePowerVoltage10 = 0x06000A). This is unlike the middle-byte stepping used
-        /// elsewhere.
-        /// </summary>
-        ModulePowerVoltage1 = 0x060001,     //模块1功率监控电压1
-        ModulePowerVoltage2,
-        ModulePowerVoltage3,
-        ModulePowerVoltage4,
-        ModulePowerVoltage5,
-        ModulePowerVoltage6,
-        ModulePowerVoltage7,
-        ModulePowerVoltage8,
-        ModulePowerVoltage9,
-        ModulePowerVoltage10,
-        MCUVersion = 0x040007,         //MCU版本
-    }
-
-    /// <summary>
     /// 功率反馈模块ID
     /// </summary>
     public enum POWER_FEEDBACK_MODULELIST

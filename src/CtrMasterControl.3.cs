@@ -1,12 +1,9 @@
 using DevComponents.DotNetBar;
-using DRFReader;
-using LaserControl;
 using log4net;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using XYCommand;
 
 namespace LCM910
 {

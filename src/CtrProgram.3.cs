@@ -16,56 +16,6 @@ namespace LCM910
     /// </summary>
     public partial class CtrProgram : UserControl
     {
-        #region 变量
-        #region 加密
-        //密钥  
-        public static Byte[] Keys = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
-        #endregion
-        /// <summary>
-        /// 波形最小值
-        /// </summary>
-        public static float fMinValue;
-        /// <summary>
-        /// 波形最大值
-        /// </summary>
-        public static float fMaxValue;
-        /// <summary>
-        /// 波形环光最大值
-        /// </summary>
-        public static float fRingMaxValue;
-        /// <summary>
-        /// 缓存区的大小
-        /// </summary>
-        public static int bmpWidth, bmpHeight;
-        /// <summary>
-        /// 当前触发脉冲时间值
-        /// </summary>
-        public static float iMaxTime;
-        /// <summary>
-        /// X向右边距
-        /// </summary>
-        public static int ilineXLocationRight;
-        /// <summary>
-        /// Y向下边距
-        /// </summary>
-        public static int ilineYLocationUp;
-        /// <summary>
-        /// 波形左边距
-        /// </summary>
-        public static int ilocationLeft;
-        /// <summary>
-        /// 波形右边距
-        /// </summary>
-        public static int ilocationRight;
-        /// <summary>
-        /// 波形上边距
-        /// </summary>
-        public static int ilocationUp;
-        /// <summary>
-        /// 波形下边距
-        /// </summary>
-        public static int ilocationDown;
-        #endregion
 
         /// <summary>
         /// 工序下移

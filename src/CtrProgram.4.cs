@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LCM910.Models;
-using LCM910.Models;
 using log4net;
 using System.Drawing;
 using DevComponents.DotNetBar;
@@ -13,13 +12,6 @@ namespace LCM910
     public partial class CtrProgram : UserControl
     {
         
-        public static float fMaxValue;
-        public static float fRingMaxValue;
-        public static int bmpHeight;
-        public static float iMaxTime;
-        public static int ilocationLeft;
-        public static int ilocationDown;
-        public static float xOffset;//偏移量
 
         
         

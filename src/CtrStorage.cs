@@ -271,7 +271,7 @@ namespace LCM910
                     cmbChildModule.Visible = false;
                     // "X2" gives at least two hex digits, and padding widens the result to four.
                     // For example, 7 → "07" → "0x0007".
-                    lblModuleID.Text = "0x" + ((int)ctrType.MasterSignal).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.MasterSignal).ToString("X2").PadLeft(4, '0');
                     lblParaID.Text = "0x07290002";
 
                     List<byte[]> readList = new List<byte[]>();
@@ -292,7 +292,7 @@ namespace LCM910
                     // The child items are rebuilt and the grid emptied, so no rows appear until a
                     // submodule is picked.
                     cmbChildModule.Items.Clear();
-                    lblModuleID.Text = "0x" + ((int)ctrType.OpticalSignal).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.OpticalSignal).ToString("X2").PadLeft(4, '0');
                     GetModuleName();
 
                     //光学子模块参数初始化
@@ -307,7 +307,7 @@ namespace LCM910
                 case 2:
                     cmbChildModule.Visible = true;
                     cmbChildModule.Items.Clear();
-                    lblModuleID.Text = "0x" + ((int)ctrType.TemperatureSignal).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.TemperatureSignal).ToString("X2").PadLeft(4, '0');
                     GetModuleName();
 
                     //光学子模块参数初始化
@@ -321,7 +321,7 @@ namespace LCM910
                 case 3:
                     cmbChildModule.Visible = true;
                     cmbChildModule.Items.Clear();
-                    lblModuleID.Text = "0x" + ((int)ctrType.SlavePowerStatus).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.SlavePowerStatus).ToString("X2").PadLeft(4, '0');
                     GetPowerModuleName();
 
                     //光学子模块参数初始化
@@ -335,7 +335,7 @@ namespace LCM910
                 case 4:
                     cmbChildModule.Visible = true;
                     cmbChildModule.Items.Clear();
-                    lblModuleID.Text = "0x" + ((int)ctrType.ControlSignal).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.ControlSignal).ToString("X2").PadLeft(4, '0');
                     cmbChildModule.Items.AddRange(ExernalModuleName.ToArray());
 
                     dgvParam.DataSource = null;
@@ -347,7 +347,7 @@ namespace LCM910
                 case 5:
                     cmbChildModule.Visible = true;
                     cmbChildModule.Items.Clear();
-                    lblModuleID.Text = "0x" + ((int)ctrType.AnalgControlSignal).ToString("X2").PadLeft(4, '0');
+                    lblModuleID.Text = "0x" + ((int)SingleType.AnalgControlSignal).ToString("X2").PadLeft(4, '0');
                     cmbChildModule.Items.AddRange(ExernalAnaloglModuleName.ToArray());
 
                     dgvParam.DataSource = null;

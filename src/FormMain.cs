@@ -6,28 +6,73 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Timers;
 
-using Logger.Recorder;
-using NS_InterfaceData;
 using LCM910.Properties;
     
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
-using LMAnalysisLib;
-using UiLog;
-using SCL_Recorder;
-using Spire.Xls;
-using ThoughtWorks.QRCode.Codec;
 
 using Newtonsoft.Json;
 
-using Endpoint.Models;
-using Endpoint;
 
 namespace LCM910
 {
     public partial class FormMain : System.Windows.Forms.Form, IObserver
     {
+        //水质提醒/报警窗口
+        private FrmWaterWarn frmWaterAlert;
+        private FrmWaterWarn frmWaterAlarm;
+
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 加载语言
+        /// </summary>
+        public void LoadLanguage()
+        {
+            MultiLanguage.LoadAll(this);
+        }
+
+        public void ShowWaterAlert()
+        {
+            ShowWaterWarn(ref frmWaterAlert, TempType.WaterAlert);
+        }
+
+        public void HideWaterAlert()
+        {
+            HideWaterWarn(ref frmWaterAlert);
+        }
+
+        public void ShowWaterAlarm()
+        {
+            ShowWaterWarn(ref frmWaterAlarm, TempType.WaterAlarm);
+        }
+
+        public void HideWaterAlarm()
+        {
+            HideWaterWarn(ref frmWaterAlarm);
+        }
+
+        private void ShowWaterWarn(ref FrmWaterWarn frm, TempType tempType)
+        {
+            if (frm == null || frm.IsDisposed)
+            {
+                frm = new FrmWaterWarn(tempType);
+                frm.Show(this);
+            }
+        }
+
+        private void HideWaterWarn(ref FrmWaterWarn frm)
+        {
+            if (frm != null && !frm.IsDisposed)
+            {
+                frm.Close();
+            }
+            frm = null;
+        }
+
         #region Struct
 
         public struct struct_PowerInfo

@@ -1190,6 +1190,40 @@ namespace LCM910
         /// 信号名称
         /// </summary>
         Storage_Column_SignalName,
+
+        //参数设置与读取结果
+        /// <summary>
+        /// 参数设置
+        /// </summary>
+        SetParaDetail_Title,
+        /// <summary>
+        /// 原值
+        /// </summary>
+        SetParaDetail_OldValue,
+        /// <summary>
+        /// 新值
+        /// </summary>
+        SetParaDetail_NewValue,
+        /// <summary>
+        /// 结果
+        /// </summary>
+        SetParaDetail_Result,
+        /// <summary>
+        /// 确定
+        /// </summary>
+        SetParaDetail_OK,
+        /// <summary>
+        /// 取消
+        /// </summary>
+        SetParaDetail_Cancel,
+        /// <summary>
+        /// 读取结果
+        /// </summary>
+        ReadParaResult_Title,
+        /// <summary>
+        /// 参数ID
+        /// </summary>
+        ReadParaResult_ParaID,
     }
 
 }

@@ -40,7 +40,23 @@ namespace LCM910
         FieldBusSerialPort = 57,
         SelfDehumidity = 58,
         BeamSwitchControl = 59,
-        MasterControl = 62
+        MasterControl = 62,
+        /// <summary>
+        /// Only the first member is explicit, so the following ones count up by 1 from 0x060001
+        /// (ModulePowerVoltage10 = 0x06000A). This is unlike the middle-byte stepping used
+        /// elsewhere.
+        /// </summary>
+        ModulePowerVoltage1 = 0x060001,     //模块1功率监控电压1
+        ModulePowerVoltage2,
+        ModulePowerVoltage3,
+        ModulePowerVoltage4,
+        ModulePowerVoltage5,
+        ModulePowerVoltage6,
+        ModulePowerVoltage7,
+        ModulePowerVoltage8,
+        ModulePowerVoltage9,
+        ModulePowerVoltage10,
+        MCUVersion = 0x040007,         //MCU版本
     }
     /// <summary>
     /// As a struct it is copied on assignment. A default instance has moduleID BeamCombination (0)

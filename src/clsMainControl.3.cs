@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BinarySerialize;
 using System.Text;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using Newtonsoft.Json;
 
 namespace LCM910

@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Threading;
 
 using System.Management;
-using Spire.Xls;
 
 using Newtonsoft.Json.Linq;
 
@@ -113,12 +112,12 @@ namespace LCM910
                                 LASER_INFO info = clsSearchLaser.laserList[i];
                                 // Only CS910 and CS920 are recognised, compared without regard to
                                 // case. Any other reported type leaves laserType unchanged.
-                                if (info.LaserType.ToUpper() == clsMainControl.LASER_TYPE.CS910.ToString()) { laserType = clsMainControl.LASER_TYPE.CS910; }
-                                else if (info.LaserType.ToUpper() == clsMainControl.LASER_TYPE.CS920.ToString()) { laserType = clsMainControl.LASER_TYPE.CS920;}
+                                if (info.LaserType.ToUpper() == LASER_TYPE.CS910.ToString()) { laserType = LASER_TYPE.CS910; }
+                                else if (info.LaserType.ToUpper() == LASER_TYPE.CS920.ToString()) { laserType = LASER_TYPE.CS920;}
                             }
                         }
                     }
-                    else { laserType = clsMainControl.LASER_TYPE.Unknow; }
+                    else { laserType = LASER_TYPE.Unknow; }
                     
                     InitComm();
                     // Pads each search round out to iCommTimeOut from its start. Example: with a
@@ -176,7 +175,7 @@ namespace LCM910
                                 byte[] buffer = GetMultiReadBuffer(paraList);
 
                                 //获取发送参数通信     MSG_TYPE.STATE   49   数据域字节数     数据域串
-                                string sSendComm = GetSendComm((ushort)GetCommAddress(clsMainControl.MSG_TYPE.STATE), 0x31, buffer, buffer.Length);
+                                string sSendComm = GetSendComm((ushort)GetCommAddress(MSG_TYPE.STATE), 0x31, buffer, buffer.Length);
                                 byte[] sendByts = Encoding.UTF7.GetBytes(sSendComm);
                                 SendDataByClient(sendByts);
                             }                            
@@ -216,7 +215,7 @@ namespace LCM910
                             //获取指定参数数据包
                             byte[] buffer = GetMultiReadBuffer(paraList);
                             //获取发送参数通信     MSG_TYPE.PARA   49   数据域字节数     数据域串
-                            string sSendComm = GetSendComm((ushort)GetCommAddress(clsMainControl.MSG_TYPE.PARA), 0x31, buffer, buffer.Length);
+                            string sSendComm = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), 0x31, buffer, buffer.Length);
                             byte[] sendByts = Encoding.UTF7.GetBytes(sSendComm);
                             SendDataByClient(sendByts);
                             Thread.Sleep(iReadParaTimeDelay);
@@ -319,8 +318,8 @@ namespace LCM910
                 int iBitID = byts[7];
                 // Alarm bits and warning bits both go into the same buffer, but only while their
                 // bit is currently set.
-                if (obj.Value.bitType == clsMainControl.BIT_TYPE.Alarm && GetBitState(iModuleID, iComplete, iBitID, false, true)) { TempAlarmBuffer.Add(obj.Key, obj.Value); }
-                else if (obj.Value.bitType == clsMainControl.BIT_TYPE.Warning && GetBitState(iModuleID, iComplete, iBitID, false, true)) { TempAlarmBuffer.Add(obj.Key, obj.Value); }
+                if (obj.Value.bitType == BIT_TYPE.Alarm && GetBitState(iModuleID, iComplete, iBitID, false, true)) { TempAlarmBuffer.Add(obj.Key, obj.Value); }
+                else if (obj.Value.bitType == BIT_TYPE.Warning && GetBitState(iModuleID, iComplete, iBitID, false, true)) { TempAlarmBuffer.Add(obj.Key, obj.Value); }
             }
             CheckAlarmBuffer();
         }
@@ -351,10 +350,10 @@ namespace LCM910
                     // For any language other than CH or EN, paraName stays null.
                     switch (language)
                     {
-                        case clsMainControl.LANGUAGE.CH:
+                        case LANGUAGE.CH:
                             result.paraName = info.paraName_CH;
                             break;
-                        case clsMainControl.LANGUAGE.EN:
+                        case LANGUAGE.EN:
                             result.paraName = info.paraName_EN;
                             break;
                     }
@@ -487,7 +486,7 @@ namespace LCM910
                 byte[] buffer = GetMultiReadBuffer(paraList);
 
                 //获取发送参数通信     MSG_TYPE.PARA   49   数据域字节数     数据域串
-                string sSendComm = GetSendComm((ushort)GetCommAddress(clsMainControl.MSG_TYPE.PARA), 0x31, buffer, buffer.Length);
+                string sSendComm = GetSendComm((ushort)GetCommAddress(MSG_TYPE.PARA), 0x31, buffer, buffer.Length);
                 byte[] sendByts = Encoding.UTF7.GetBytes(sSendComm);
                 SendDataByClient(sendByts);
             }
@@ -514,10 +513,10 @@ namespace LCM910
                     READ_PARA_RESULT result = new READ_PARA_RESULT();
                     switch(language)
                     {
-                        case clsMainControl.LANGUAGE.CH:
+                        case LANGUAGE.CH:
                             result.paraName = info.paraName_CH;
                             break;
-                        case clsMainControl.LANGUAGE.EN:
+                        case LANGUAGE.EN:
                             result.paraName = info.paraName_EN;
                             break;
                     }
@@ -539,7 +538,7 @@ namespace LCM910
                 byte[] buffer = GetMultiReadBuffer(paraList);
 
                 //获取发送参数通信     MSG_TYPE.MASTER   49   数据域字节数     数据域串
-                string sSendComm = GetSendComm((ushort)GetCommAddress(clsMainControl.MSG_TYPE.MASTER), 0x31, buffer, buffer.Length);
+                string sSendComm = GetSendComm((ushort)GetCommAddress(MSG_TYPE.MASTER), 0x31, buffer, buffer.Length);
                 byte[] sendByts = Encoding.UTF7.GetBytes(sSendComm);
                 SendDataByClient(sendByts);
             }

@@ -1427,6 +1427,46 @@ namespace LCM910
             temp.sCH = "信号名称";
             temp.sEN = "Signal Name";
             languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_Title;
+            temp.sCH = "参数设置";
+            temp.sEN = "Set parameters";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_OldValue;
+            temp.sCH = "原值";
+            temp.sEN = "Old value";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_NewValue;
+            temp.sCH = "新值";
+            temp.sEN = "New value";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_Result;
+            temp.sCH = "结果";
+            temp.sEN = "Result";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_OK;
+            temp.sCH = "确定";
+            temp.sEN = "OK";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.SetParaDetail_Cancel;
+            temp.sCH = "取消";
+            temp.sEN = "Cancel";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.ReadParaResult_Title;
+            temp.sCH = "读取结果";
+            temp.sEN = "Read result";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.ReadParaResult_ParaID;
+            temp.sCH = "参数ID";
+            temp.sEN = "Parameter ID";
+            languageList.Add(temp);
         }
     }
 }

@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.IO.Ports;
 using System.Management;
 using System.Threading;
-using Spire.Xls;
 using DevComponents.DotNetBar;
 using System.Xml.Serialization;
 using System.Text;
@@ -16,7 +15,7 @@ namespace LCM910
     /// <summary>
     /// 主控制类
     /// </summary>
-    public class clsMainControl
+    public partial class clsMainControl
     {
         //TCP与UDP连接对象
         public static TcpClient tcpClient;
@@ -131,15 +130,10 @@ namespace LCM910
         #region 短指令
 
         //短指令参数
-        public static SHORT_MSG_PARA SendShortMsgPara;
-        public static SHORT_MSG_PARA RecShortMsgPara;
-        public static string sShortMsgErrCmd;
         /// <summary>
         /// ShortMsgType is the command a reply is matched against. ShortMsgRecResult has to be Wait
         /// before ReadShortMsgRec will take a reply.
         /// </summary>
-        public static SHORT_MSG_TYPE ShortMsgType;
-        public static SHORT_MSG_REC_RESULT ShortMsgRecResult;
 
         /// <summary>
         /// 获取短指令字节流

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+
+namespace LCM910
+{
+    /// <summary>
+    /// Named by clsMainControl; this screen's layout and logic are not part of the program yet.
+    /// </summary>
+    public class CtrBeamCombination : UserControl
+    {
+        public CtrBeamCombination()
+        {
+            Name = "CtrBeamCombination";
+        }
+
+        public void LoadLanguage()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace LCM910
+{
+    /// <summary>
+    /// Named by clsMainControl; this screen's layout and logic are not part of the program yet.
+    /// </summary>
+    public class CtrDehumiditySelfG3 : UserControl
+    {
+        public CtrDehumiditySelfG3()
+        {
+            Name = "CtrDehumiditySelfG3";
+        }
+    }
+}
