@@ -1224,6 +1224,14 @@ namespace LCM910
         /// 参数ID
         /// </summary>
         ReadParaResult_ParaID,
+        /// <summary>
+        /// 读取
+        /// </summary>
+        Log_Read,
+        /// <summary>
+        /// 清除
+        /// </summary>
+        Log_Clear,
     }
 
 }

@@ -12,6 +12,10 @@ namespace LCM910
 
     public class CtrOpticalModule : UserControl
     {
+        public CtrOpticalModule(MODULE_ID moduleID)
+        {
+        }
+
         public void LoadLanguage()
         {
         }

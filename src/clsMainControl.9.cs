@@ -1467,6 +1467,16 @@ namespace LCM910
             temp.sCH = "参数ID";
             temp.sEN = "Parameter ID";
             languageList.Add(temp);
+
+            temp.langName = LANG_NAME.Log_Read;
+            temp.sCH = "读取";
+            temp.sEN = "Read";
+            languageList.Add(temp);
+
+            temp.langName = LANG_NAME.Log_Clear;
+            temp.sCH = "清除";
+            temp.sEN = "Clear";
+            languageList.Add(temp);
         }
     }
 }

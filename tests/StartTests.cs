@@ -23,15 +23,12 @@ namespace LCM910.Tests
         [Fact]
         public void MainWindowOpensAndStaysUntilClosed()
         {
-            using (FormMain form = new FormMain())
-            {
-                form.Show();
-                form.LoadLanguage();
-                Application.DoEvents();
-                Assert.True(form.Visible);
-                form.Close();
-                Assert.True(form.IsDisposed);
-            }
+            clsMainControl.formMain = new FormMain();
+            clsMainControl.formMain.Show();
+            Application.DoEvents();
+            Assert.True(clsMainControl.formMain.Visible);
+            clsMainControl.formMain.Close();
+            Assert.True(clsMainControl.formMain.IsDisposed);
         }
 
         [Fact]
