@@ -114,5 +114,13 @@ namespace LCM910.Tests
         {
             timer.Dispose();
         }
+
+        /// <summary>What a dialog says: its title, its controls' texts and, for a message box, its message.</summary>
+        public static string TextOf(Form form)
+        {
+            IEnumerable<string> fields = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
+            return string.Join(" ", new[] { form.Text }.Concat(form.Controls.Cast<Control>().Select(c => c.Text)).Concat(fields));
+        }
     }
 }
