@@ -53,11 +53,6 @@ namespace LCM910
             if (SendSetPara())
             {
                 MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess));
-                int firstID = clsMainControl.setParaList[0][0] << 24 | clsMainControl.setParaList[0][1] << 16 | clsMainControl.setParaList[0][2] << 8 | clsMainControl.setParaList[0][3];
-                foreach (SET_PARA_DETAIL detail in clsMainControl.setParaDetailList.Where(d => d.controlID == firstID))
-                {
-                    setSuccessCallback?.Invoke(detail.newValue);
-                }
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
@@ -74,7 +69,7 @@ namespace LCM910
         }
 
         /// <summary>
-        /// 下发setParaList中的参数，主控模块的参数走主控地址；结果写入列表的结果列
+        /// 下发setParaList中的参数，主控模块的参数走主控地址；结果写入列表的结果列，全部成功后执行回调
         /// </summary>
         /// <returns>全部设置成功</returns>
         public bool SendSetPara()
@@ -112,7 +107,16 @@ namespace LCM910
                     }
                 }
             }
-            return bAnswered && clsMainControl.bSetParaPermission && clsMainControl.bSetParaResultSuccess;
+            if (!bAnswered || !clsMainControl.bSetParaPermission || !clsMainControl.bSetParaResultSuccess)
+            {
+                return false;
+            }
+            int firstID = clsMainControl.setParaList[0][0] << 24 | clsMainControl.setParaList[0][1] << 16 | clsMainControl.setParaList[0][2] << 8 | clsMainControl.setParaList[0][3];
+            foreach (SET_PARA_DETAIL detail in clsMainControl.setParaDetailList.Where(d => d.controlID == firstID))
+            {
+                setSuccessCallback?.Invoke(detail.newValue);
+            }
+            return true;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
