@@ -564,5 +564,72 @@ namespace LCM910
 
         }
         #endregion
+
+        #region 电源、ACDC与DCDC状态
+
+        /// <summary>
+        /// 电源监控。值来自状态轮询（autoReadModuleID为本模块时），此处不发读取请求。
+        /// </summary>
+        public void ShowReadPowerResult()
+        {
+            lblPowerVoltageValue.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.PowerVoltageValue);
+            lblACDC1OutputVoltage.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDC1OutputVoltage);
+            lblACDC1OutputCurrent.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDC1OutputCurrent);
+            lblACDC2OutputVoltage.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDC2OutputVoltage);
+            lblACDC2OutputCurrent.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDC2OutputCurrent);
+        }
+
+        /// <summary>
+        /// ACDC与DCDC状态，按SlavePowerStatus的顺序（ACDC，DCDC1-4），同样来自状态轮询。
+        /// </summary>
+        public void ShowReadResult()
+        {
+            lblACDCState.Text = GetBitNames(typeof(OPTICAL_ACDC_STATE), (int)OPTICAL_ID.ACDCState);
+            lblACDCOutputVoltage.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDCOutputVoltage);
+            lblACDCOutputCurrent.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.ACDCOutputCurrent);
+
+            lblDCDCState1.Text = GetBitNames(typeof(OPTICAL_DCDC_STATE), (int)OPTICAL_ID.DCDCState1);
+            lblDCDCInputVoltage1.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCInputVoltage1);
+            lblDCDCOutputVoltage1.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputVlotage1);
+            lblDCDCOutputCurrent1.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputCurrent1);
+            lblDCDCState2.Text = GetBitNames(typeof(OPTICAL_DCDC_STATE), (int)OPTICAL_ID.DCDCState2);
+            lblDCDCInputVoltage2.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCInputVoltage2);
+            lblDCDCOutputVoltage2.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputVlotage2);
+            lblDCDCOutputCurrent2.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputCurrent2);
+            lblDCDCState3.Text = GetBitNames(typeof(OPTICAL_DCDC_STATE), (int)OPTICAL_ID.DCDCState3);
+            lblDCDCInputVoltage3.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCInputVoltage3);
+            lblDCDCOutputVoltage3.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputVlotage3);
+            lblDCDCOutputCurrent3.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputCurrent3);
+            lblDCDCState4.Text = GetBitNames(typeof(OPTICAL_DCDC_STATE), (int)OPTICAL_ID.DCDCState4);
+            lblDCDCInputVoltage4.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCInputVoltage4);
+            lblDCDCOutputVoltage4.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputVlotage4);
+            lblDCDCOutputCurrent4.Text = clsMainControl.GetParaValue((int)opticalModuleID, (int)OPTICAL_ID.DCDCOutputCurrent4);
+
+            lblDCDCAlarm.Text = GetBitNames(typeof(OPTICAL_DCDC_ALARM), (int)OPTICAL_ID.DCDCAlarm);
+        }
+
+        /// <summary>
+        /// 状态字中为1的位名称；未读到的状态字与全0相同，为空
+        /// </summary>
+        private string GetBitNames(Type bitType, int controlID)
+        {
+            List<string> names = new List<string>();
+            foreach (int index in Enum.GetValues(bitType))
+            {
+                if (clsMainControl.GetBitParaValue((int)opticalModuleID, controlID, index) == 1)
+                {
+                    names.Add(Enum.GetName(bitType, index));
+                }
+            }
+            return string.Join(" ", names);
+        }
+
+        private void tmr_ShowState_Tick(object sender, EventArgs e)
+        {
+            // 与CtrPowerFeedback一样每200ms刷新轮询到的值
+            ShowReadPowerResult();
+            ShowReadResult();
+        }
+        #endregion
     }
 }

@@ -1,15 +1,30 @@
+using System;
 using System.Windows.Forms;
 
 namespace LCM910
 {
     /// <summary>
-    /// Named by MultiLanguage.LoadAll; this dialog's content is not part of the program yet.
+    /// 关于：读取并显示激光器型号、主控序列号、激光器时间与系统信息（ReadInfo）
     /// </summary>
-    public class FormAbout : Form
+    public partial class FormAbout : Form
     {
         public FormAbout()
         {
-            Name = "FormAbout";
+            InitializeComponent();
+        }
+
+        private void FormAbout_Load(object sender, EventArgs e)
+        {
+            clsMainControl.ReadInfo();
+            tmrRefresh.Start();
+        }
+
+        private void tmrRefresh_Tick(object sender, EventArgs e)
+        {
+            lblModel.Text = clsMainControl.sLaserModel;
+            lblSN.Text = clsMainControl.sMasterSN;
+            lblDate.Text = clsMainControl.sLaserDateTime;
+            lblSystemInfo.Text = clsMainControl.sSystemInfo;
         }
     }
 }
