@@ -297,6 +297,7 @@ namespace LCM910
             tpDataStorage.Text = clsMainControl.GetLang(LANG_NAME.Main_Title_DataStorage);
             tpDataAnalysis.Text = clsMainControl.GetLang(LANG_NAME.DataAnalyse_AnalyseItem);
             tvModule.Nodes[0].Text = clsMainControl.GetLang(LANG_NAME.Main_Title_Modulelist);
+            clsMainControl.ctrAlarm?.LoadLanguage();
             foreach (TreeNode node in tvModule.Nodes[0].Nodes)
             {
                 node.Text = clsMainControl.GetModuleName((int)node.Tag);
