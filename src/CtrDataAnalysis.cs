@@ -112,10 +112,12 @@ namespace LCM910
                 return;
             }
             int moduleID = clsMainControl.ModuleBuffer.Keys.ElementAt(cbxModule.SelectedIndex);
-            foreach (var para in clsMainControl.DataBuffer.Where(p => (int)p.Value.moduleID == moduleID))
+            // 接收线程会更新DataBuffer中的值，先复制再遍历
+            var bits = clsMainControl.BitDataBuffer.ToArray().ToLookup(b => b.Key >> 8);
+            foreach (var para in clsMainControl.DataBuffer.ToArray().Where(p => (int)p.Value.moduleID == moduleID))
             {
                 lvPara.Items.Add(NewItem(new struct_Data_Analysis { iModuleID = moduleID, iParaID = para.Key, iSubParaID = 0xff }));
-                foreach (var bit in clsMainControl.BitDataBuffer.Where(b => b.Key >> 8 == para.Key))
+                foreach (var bit in bits[para.Key])
                 {
                     lvPara.Items.Add(NewItem(new struct_Data_Analysis { iModuleID = moduleID, iParaID = para.Key, iSubParaID = bit.Value.index }));
                 }

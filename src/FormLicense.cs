@@ -24,11 +24,12 @@ namespace LCM910
 
         private static string LockDate(int year, int month, int day, int failCount)
         {
-            if (year == 0)
+            // 年份为2000（激光器应答的年份字节为0）表示没有锁定日期
+            if (year == 2000)
             {
                 return clsMainControl.GetLang(LANG_NAME.NoLimit);
             }
-            return string.Format("{0}-{1:00}-{2:00} ({3})", 2000 + year, month, day, failCount);
+            return string.Format("{0}-{1:00}-{2:00} ({3})", year, month, day, failCount);
         }
 
         private void tmrRefresh_Tick(object sender, EventArgs e)
