@@ -30,6 +30,7 @@ namespace LCM910
             tmrRefresh.Interval = 500;
             tmrRefresh.Tick += tmrRefresh_Tick;
             tmrRefresh.Start();
+            Disposed += (s, e) => tmrRefresh.Dispose();
             LoadLanguage();
         }
 

@@ -58,6 +58,7 @@ namespace LCM910
             tmrEvent.Interval = 500;
             tmrEvent.Tick += tmrEvent_Tick;
             tmrEvent.Start();
+            Disposed += (s, e) => tmrEvent.Dispose();
             LoadLanguage();
         }
 
