@@ -52,7 +52,7 @@ namespace LCM910.Tests
                 Assert.Equal(AUTO_READ_TYPE.Type_Alarm, clsMainControl.autoReadType);
 
                 TreeView modules = Get<TreeView>("tvModule");
-                Assert.True(Link.WaitFor(() => modules.Nodes[0].Nodes.Count == 5, 3000));
+                Assert.True(Link.WaitFor(() => modules.Nodes[0].Nodes.Count == 6, 3000));
                 modules.SelectedNode = modules.Nodes[0].Nodes.Cast<TreeNode>().First(node => (int)node.Tag == (int)MODULE_ID.OpticalModule2);
                 Assert.Equal(AUTO_READ_TYPE.Type_ModulePara, clsMainControl.autoReadType);
                 Assert.Equal(MODULE_ID.OpticalModule2, clsMainControl.autoReadModuleID);

@@ -102,6 +102,8 @@ namespace LCM910.Tests
                 Assert.Single(clsMainControl.DataAnalysisList);
 
                 LogHelper.UpdateDataAnalysisFolder(folder + Path.DirectorySeparatorChar);
+                clsMainControl.bAutoCheckSoftType = false;
+                clsMainControl.laserType = LASER_TYPE.CS910;
                 clsMainControl.StartReadState();
                 Private.Get<CheckBox>(page, "cbxEnable").Checked = true;
                 try

@@ -115,6 +115,13 @@ namespace LCM910.Tests
             timer.Dispose();
         }
 
+        /// <summary>Answers an open or save file dialog with a path and its Open/Save button.</summary>
+        public static void ChooseFile(Form form, string path)
+        {
+            form.Controls.OfType<ComboBox>().First(box => box.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+            form.Controls.OfType<Button>().First(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+        }
+
         /// <summary>What a dialog says: its title, its controls' texts and, for a message box, its message.</summary>
         public static string TextOf(Form form)
         {

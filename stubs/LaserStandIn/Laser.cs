@@ -90,7 +90,7 @@ namespace LaserStandIn
             for (int m = 1; m <= 4; m++) store[Address(41, 0x040013 | m << 8)] = 0;   // AnalgControlSignal, SimulationModule 1..4
 
             this[Address(0x3E, 0x070001)] = 0x7;                          // online: BeamCombination, OpticalModule1, OpticalModule2
-            this[Address(0x3E, 0x070101)] = (1u << (41 - 32)) | (1u << (55 - 32)); // online: DataStorage, PowerFeedback
+            this[Address(0x3E, 0x070101)] = (1u << (41 - 32)) | (1u << (55 - 32)) | (1u << (62 - 32)); // online: DataStorage, PowerFeedback, MasterControl
             foreach (int c in StateWords) if (c != 0x070001 && c != 0x070101) this[Address(0x3E, c)] = 0;
             this[Address(0x3E, 0x070005)] = 1;
             this[Address(0x3E, 0x040115)] = 0x0B;   // PowerLinearTargetPowerCount (the code calls it a count)
