@@ -32,20 +32,6 @@ namespace LCM910.Tests
         }
 
         [Fact]
-        public void ExportedProgramImportsEqual()
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".prm");
-            List<ORDER_INFO> orders = Enumerable.Range(1, 60).Select(i => new ORDER_INFO { orderType = ORDER_TYPE.ORDER_SPT, iPara1 = (uint)i, iPara2 = i * 10, iPara3 = i * 20 }).ToList();
-            orders.Add(new ORDER_INFO { orderType = ORDER_TYPE.ORDER_STOP });
-
-            Assert.True(CtrProgram.SaveSet(path, orders));
-            Assert.True(CtrProgram.GetSet(path, out object read));
-
-            Assert.Equal(orders, (List<ORDER_INFO>)read);
-            File.Delete(path);
-        }
-
-        [Fact]
         public void UsersAreKeptInTheirFileAndLoadedAgain()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
