@@ -210,6 +210,8 @@ namespace LCM910
             tsslUser.Text = clsMainControl.strALDETORUserInfo.sUserName;
             tsslPowerMeter.Text = clsMainControl.bAutoReadPower ? clsMainControl.sPowerMeterValue : "";
 
+            // 报警刷新线程会更新AlarmBuffer，每次只复制一次
+            var alarmModules = new System.Collections.Generic.HashSet<int>(clsMainControl.AlarmBuffer.Values.ToArray().Select(info => (int)info.moduleID));
             foreach (int moduleID in clsMainControl.ModuleBuffer.Keys)
             {
                 if (moduleID < 32)
@@ -220,7 +222,7 @@ namespace LCM910
                 {
                     clsMainControl.SetTreeNodeVisible(tvModule, (int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32H, moduleID - 32);
                 }
-                clsMainControl.SetTreeNodeImgStatus(tvModule, moduleID, clsMainControl.AlarmBuffer.Values.ToList().Exists(info => (int)info.moduleID == moduleID));
+                clsMainControl.SetTreeNodeImgStatus(tvModule, moduleID, alarmModules.Contains(moduleID));
             }
             tvModule.Nodes[0].Expand();
 
