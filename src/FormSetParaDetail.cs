@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,6 +13,8 @@ namespace LCM910
     {
         //设置成功后的回调，参数为第一个待设置参数的新值
         private readonly Action<string> setSuccessCallback;
+        //参数ID对应的列表行
+        private readonly Dictionary<int, ListViewItem> itemByID = new Dictionary<int, ListViewItem>();
 
         public FormSetParaDetail()
         {
@@ -38,10 +41,12 @@ namespace LCM910
         private void FormSetParaDetail_Load(object sender, EventArgs e)
         {
             LoadLanguage();
+            lvSetParaDetail.BeginUpdate();
             foreach (SET_PARA_DETAIL detail in clsMainControl.setParaDetailList)
             {
-                lvSetParaDetail.Items.Add(new ListViewItem(new string[] { detail.paraName, "0x" + detail.controlID.ToString("X8"), detail.oldValue, detail.newValue, "-" }));
+                itemByID[detail.controlID] = lvSetParaDetail.Items.Add(new ListViewItem(new string[] { detail.paraName, "0x" + detail.controlID.ToString("X8"), detail.oldValue, detail.newValue, "-" }));
             }
+            lvSetParaDetail.EndUpdate();
         }
 
         /// <summary>
@@ -87,8 +92,11 @@ namespace LCM910
             {
                 clsMainControl.SetPara();
             }
+            // 应答的判定时间随帧数增加，与保存到文件时的读取相同
+            int frameCount = (int)Math.Ceiling((double)clsMainControl.setParaList.Count() / clsMainControl.iMaxDataSize);
+            clsMainControl.iManualReadParaTimeOut = (frameCount + 1) * clsMainControl.iReadParaTimeDelay + 1000;
             bool bAnswered = false;
-            for (int i = 0; i < 100 && clsMainControl.bSetParaPermission; i++)
+            for (int i = 0; i < clsMainControl.iManualReadParaTimeOut / 10 && clsMainControl.bSetParaPermission; i++)
             {
                 if (clsMainControl.CheckSetParaResult())
                 {
@@ -97,16 +105,17 @@ namespace LCM910
                 }
                 Thread.Sleep(10);
             }
+            clsMainControl.iManualReadParaTimeOut = 1000;
+            lvSetParaDetail.BeginUpdate();
             foreach (SET_PARA_RESULT result in clsMainControl.setParaResultList)
             {
-                foreach (ListViewItem item in lvSetParaDetail.Items)
+                ListViewItem item;
+                if (itemByID.TryGetValue(result.controlID, out item))
                 {
-                    if (item.SubItems[1].Text == "0x" + result.controlID.ToString("X8"))
-                    {
-                        item.SubItems[4].Text = result.result == "-" ? "TimeOut" : result.result;
-                    }
+                    item.SubItems[4].Text = result.result == "-" ? "TimeOut" : result.result;
                 }
             }
+            lvSetParaDetail.EndUpdate();
             if (!bAnswered || !clsMainControl.bSetParaPermission || !clsMainControl.bSetParaResultSuccess)
             {
                 return false;

@@ -46,12 +46,15 @@ namespace LCM910.Tests
                 string line = "0x" + address.ToString("X8") + "=0000000C";
                 Assert.Contains(line, File.ReadAllLines(path));
 
-                File.WriteAllText(path, "0x" + address.ToString("X8") + "=0000000D\r\n");
-                Assert.Contains(Click(page, "btnLoadFromFile_Click", path), text => text.Contains(clsMainControl.GetLang(LANG_NAME.LoadSuccess) + 1));
-                using (new DialogCloser(form => (form as FormSetParaDetail)?.SendSetPara()))
+                string[] lines = File.ReadAllLines(path);
+                File.WriteAllLines(path, lines.Select(l => l == line ? line.Replace("=0000000C", "=0000000D") : l));
+                Assert.Contains(Click(page, "btnLoadFromFile_Click", path), text => text.Contains(clsMainControl.GetLang(LANG_NAME.LoadSuccess) + lines.Length));
+                bool sent = false;
+                using (new DialogCloser(form => sent = (form as FormSetParaDetail)?.SendSetPara() == true))
                 {
                     Private.Call(page, "btnSetAllPara_Click", page, EventArgs.Empty);
                 }
+                Assert.True(sent);
                 Assert.Equal(0x0000000Du, laser[address]);
                 new clsMainControl().ReleaseComm();
             }

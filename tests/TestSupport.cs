@@ -60,6 +60,9 @@ namespace LCM910.Tests
             clsMainControl.InitParaDictionary();
             Laser laser = StartLaser();
             clsMainControl.InitComm();
+            // The laser answers what it is asked: a first read brings the link up.
+            clsMainControl.InitReadParaList(new List<byte[]> { clsMainControl.GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable) });
+            clsMainControl.ReadPara();
             Assert.True(WaitFor(() => clsMainControl.bCommState, 3000));
             return laser;
         }

@@ -20,7 +20,7 @@ namespace LaserStandIn
         const int ReplyDelayMs = 25;   // an instant answer can beat the program clearing its flag
         const int MaxFaultsPerReply = 20, MaxOrdersPerReply = 50, ProgramCount = 100;
 
-        // Pushed every second on the state channel, all module 0x3E.
+        // The master's state words (module 0x3E), answered when the program polls them.
         static readonly int[] StateWords = { 0x070081, 0x070181, 0x070281, 0x070381, 0x070481, 0x070282, 0x070082, 0x070001, 0x070101, 0x070005 };
 
         // SHORT_MSG_TYPE (src/CommunicateLaserDataFormat.cs).
@@ -47,11 +47,9 @@ namespace LaserStandIn
         readonly Dictionary<string, string> shortValues = new Dictionary<string, string>();
         readonly List<byte[]>[] programs = new List<byte[]>[ProgramCount];   // 12-byte orders
         readonly List<byte[]> faults = new List<byte[]>();                   // 64-byte records
-        readonly ManualResetEvent stopEvent = new ManualResetEvent(false);
         Socket commandSocket, stateSocket, searchSocket;
         List<Thread> threads = new List<Thread>();
         volatile bool running;
-        volatile EndPoint stateClient;
 
         // The stand-in's identity and settings (defaults; the set commands change them).
         string model = "CS910";
@@ -138,15 +136,12 @@ namespace LaserStandIn
                     opened.Add(searchSocket = Bind(searchPort));
                 }
                 catch { foreach (var s in opened) s.Close(); throw; }
-                stopEvent.Reset();
-                stateClient = null;
                 running = true;
                 threads = new List<Thread>
                 {
                     new Thread(() => Serve(commandSocket, HandleCommand)),
                     new Thread(() => Serve(stateSocket, HandleState)),
                     new Thread(() => Serve(searchSocket, HandleSearch)),
-                    new Thread(PushState),
                 };
                 foreach (var t in threads) { t.IsBackground = true; t.Start(); }
             }
@@ -158,10 +153,8 @@ namespace LaserStandIn
             {
                 if (!running) return;
                 running = false;
-                stopEvent.Set();
                 foreach (var s in new[] { commandSocket, stateSocket, searchSocket }) s.Close();
                 foreach (var t in threads) t.Join(1000);
-                stateClient = null;
             }
         }
 
@@ -214,8 +207,7 @@ namespace LaserStandIn
             foreach (string raw in datagram.Split('\r'))
             {
                 string line = raw.Trim();
-                if (line == "UDP 8097 OK") stateClient = from;
-                else if (IsFrame(line)) Reply(socket, from, HandleFrame(line));
+                if (IsFrame(line)) Reply(socket, from, HandleFrame(line));
             }
         }
 
@@ -225,20 +217,6 @@ namespace LaserStandIn
             string[] fields;
             lock (sync) fields = new[] { pcbVersion, sysType, pcbType, SoftVersion(), model, Hex(serialNumber), mac, ip.ToString(), mask, gate };
             Reply(socket, from, "LASER_INFO " + string.Join(",", fields) + "\r");
-        }
-
-        void PushState()
-        {
-            while (!stopEvent.WaitOne(1000))
-            {
-                EndPoint to = stateClient;
-                if (to == null) continue;
-                var p = new byte[StateWords.Length * 8];
-                for (int i = 0; i < StateWords.Length; i++) PutRegister(p, i * 8, Address(0x3E, StateWords[i]), this[Address(0x3E, StateWords[i])], 0);
-                try { stateSocket.SendTo(Encoding.ASCII.GetBytes(Frame(0xB1, p)), to); }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
-            }
         }
 
         static bool IsFrame(string line) => line.StartsWith("FEFEFE68", StringComparison.Ordinal) && line.EndsWith("55", StringComparison.Ordinal);
