@@ -114,6 +114,7 @@ namespace LCM910
             int moduleID = clsMainControl.ModuleBuffer.Keys.ElementAt(cbxModule.SelectedIndex);
             // 接收线程会更新DataBuffer中的值，先复制再遍历
             var bits = clsMainControl.BitDataBuffer.ToArray().ToLookup(b => b.Key >> 8);
+            lvPara.BeginUpdate();
             foreach (var para in clsMainControl.DataBuffer.ToArray().Where(p => (int)p.Value.moduleID == moduleID))
             {
                 lvPara.Items.Add(NewItem(new struct_Data_Analysis { iModuleID = moduleID, iParaID = para.Key, iSubParaID = 0xff }));
@@ -122,6 +123,7 @@ namespace LCM910
                     lvPara.Items.Add(NewItem(new struct_Data_Analysis { iModuleID = moduleID, iParaID = para.Key, iSubParaID = bit.Value.index }));
                 }
             }
+            lvPara.EndUpdate();
         }
 
         private static ListViewItem NewItem(struct_Data_Analysis analysis)
@@ -180,6 +182,7 @@ namespace LCM910
         private void UpdateAnalysisList()
         {
             clsMainControl.InitReadAnalysisStateList();
+            clsMainControl.bUpdateReadStateList = true;
             ShowAnalysisList();
         }
 
@@ -196,6 +199,7 @@ namespace LCM910
         private void cbxEnable_CheckedChanged(object sender, EventArgs e)
         {
             clsMainControl.bAnalysisEnable = cbxEnable.Checked;
+            clsMainControl.bUpdateReadStateList = true;
         }
     }
 }

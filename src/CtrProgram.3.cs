@@ -109,6 +109,7 @@ namespace LCM910
                 return;
             }
             tempProgramInfo = selectedProgramInfo;
+            tempProgramInfo.orderList = new List<ORDER_INFO>(selectedProgramInfo.orderList);
         }
 
         /// <summary>

@@ -399,7 +399,7 @@ namespace LCM910
                                            readByts[25 + 64 * j].ToString().PadLeft(2, '0') + ":" +
                                            readByts[26 + 64 * j].ToString().PadLeft(2, '0') + ":" +
                                            readByts[27 + 64 * j].ToString().PadLeft(2, '0');
-                                        info.faulttype = readByts[28 + 64 * j] * 0xFF + readByts[29 + 64 * j];
+                                        info.faulttype = readByts[28 + 64 * j] * 0x100 + readByts[29 + 64 * j];
                                         byte[] faultinfoByts = new byte[56];
                                         for (int k = 0; k < 56; k++)
                                         {

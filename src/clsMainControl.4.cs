@@ -419,7 +419,7 @@ namespace LCM910
                                             FAULT_INFO faultInfo = new FAULT_INFO();
                                             faultInfo.datetime = "20" + ByteList[22 + j * 64].ToString().PadLeft(2, '0') + "-" + ByteList[23 + j * 64].ToString().PadLeft(2, '0') + "-" + ByteList[24 + j * 64].ToString().PadLeft(2, '0')
                                         + " " + ByteList[25 + j * 64].ToString().PadLeft(2, '0') + ":" + ByteList[26 + j * 64].ToString().PadLeft(2, '0') + ":" + ByteList[27 + j * 64].ToString().PadLeft(2, '0');
-                                            faultInfo.faulttype = ByteList[28 + j * 64] * 0xff + ByteList[29 + j * 64];
+                                            faultInfo.faulttype = ByteList[28 + j * 64] * 0x100 + ByteList[29 + j * 64];
 
                                             byte[] faultInfobytes = new byte[56];
                                             for (int k = 0; k < 56; k++)

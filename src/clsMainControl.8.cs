@@ -496,7 +496,7 @@ namespace LCM910
                             spMeter.Close(); //如果已经开启关闭
                         }
                         sPowerMeterValue = "-";
-                        List<string> DevComList = AutoGetCOM();
+                        List<string> DevComList = AutoGetCOM() ?? new List<string>();
                         for (int i = 0; i < DevComList.Count(); i++)
                         {
 

@@ -327,10 +327,9 @@ namespace LCM910
             languageList.Add(temp);
 
             temp.langName = LANG_NAME.MasterModule_Msg_OverMaxCount;
-            // This text ends with a colon so the limit can be appended after it, in both
-            // languages.
-            temp.sCH = "超过当前采集时间间隔的最大采集数量限制：";
-            temp.sEN = "Exceed the maximum collection quantity limit of the current collection time interval:";
+            // The limit ({0}) follows the colon, in both languages.
+            temp.sCH = "超过当前采集时间间隔的最大采集数量限制：{0}";
+            temp.sEN = "Exceed the maximum collection quantity limit of the current collection time interval:{0}";
             languageList.Add(temp);
 
             temp.langName = LANG_NAME.MasterModule_Msg_ParaError;

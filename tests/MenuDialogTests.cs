@@ -96,7 +96,9 @@ namespace LCM910.Tests
                 ComboBox modules = Private.Get<ComboBox>(page, "cbxModule");
                 modules.SelectedIndex = clsMainControl.ModuleBuffer.Keys.ToList().IndexOf((int)MODULE_ID.MasterControl);
                 ListView paras = Private.Get<ListView>(page, "lvPara");
-                int id = clsMainControl.GetCompleteID((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable);
+                // A register that no page polls: only the recording reads it.
+                laser[Laser.Address((int)MODULE_ID.MasterControl, (int)MASTER_ID.RingEnable)] = 5;
+                int id = clsMainControl.GetCompleteID((int)MODULE_ID.MasterControl, (int)MASTER_ID.RingEnable);
                 paras.Items.Cast<ListViewItem>().First(item => ((struct_Data_Analysis)item.Tag).iParaID == id && ((struct_Data_Analysis)item.Tag).iSubParaID == 0xff).Checked = true;
                 Click(page, "btnAdd_Click");
                 Assert.Single(clsMainControl.DataAnalysisList);
@@ -104,16 +106,19 @@ namespace LCM910.Tests
                 LogHelper.UpdateDataAnalysisFolder(folder + Path.DirectorySeparatorChar);
                 clsMainControl.bAutoCheckSoftType = false;
                 clsMainControl.laserType = LASER_TYPE.CS910;
+                AUTO_READ_TYPE readType = clsMainControl.autoReadType;
+                clsMainControl.autoReadType = AUTO_READ_TYPE.Type_DataAnalysis;
                 clsMainControl.StartReadState();
                 Private.Get<CheckBox>(page, "cbxEnable").Checked = true;
                 try
                 {
-                    Assert.True(Link.WaitFor(() => Directory.Exists(folder) && Directory.GetFiles(folder).Any(file => File.ReadAllText(file).Contains("0x073E0005=0x00000001")), 5000));
+                    Assert.True(Link.WaitFor(() => Directory.Exists(folder) && Directory.GetFiles(folder).Any(file => File.ReadAllText(file).Contains("0x073E8005=0x00000005")), 5000));
                 }
                 finally
                 {
                     Private.Get<CheckBox>(page, "cbxEnable").Checked = false;
                     clsMainControl.DataAnalysisList.Clear();
+                    clsMainControl.autoReadType = readType;
                     new clsMainControl().ReleaseComm();
                 }
             }

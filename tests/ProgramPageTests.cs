@@ -78,6 +78,10 @@ namespace LCM910.Tests
                 Assert.Empty(page.selectedProgramInfo.orderList);
 
                 AddSpt(page, "10", "100", "0");
+                Click(page, "btnProcessCopy_Click");
+                Click(page, "btnProcessClear_Click");
+                Click(page, "btnProcessPaste_Click");
+                Assert.Single(page.selectedProgramInfo.orderList);
                 Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_EndByStop), Click(page, "btnProcessWriteIn_Click")[0]);
                 Assert.DoesNotContain(laser.Received, line => line.StartsWith("FEFEFE68FFFF77"));
             }
