@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Management;
@@ -28,8 +29,8 @@ namespace LCM910
             InitializeComponent();
         }
 
-        //功率反馈界面类型
-        private PowerFeedType powerFeedType = PowerFeedType.New;
+        //功率反馈界面类型（App.config的PowerFeedType）
+        private PowerFeedType powerFeedType;
         //模块参数页当前显示的模块
         private MODULE_ID selectedModuleID = MODULE_ID.MasterControl;
         //上一次的换水提醒/报警状态
@@ -42,6 +43,7 @@ namespace LCM910
         private void FormMain_Load(object sender, EventArgs e)
         {
             clsMainControl.ReadConfigPara();
+            powerFeedType = (PowerFeedType)Convert.ToInt32(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["PowerFeedType"]?.Value ?? "1");
             clsMainControl.InitLanguageList();
             clsMainControl.InitModuleDictionarcy();
             clsMainControl.InitParaDictionary();
@@ -73,6 +75,7 @@ namespace LCM910
             tvModule.StateImageList.Images.Add(Resources.circle_green_64px_543525_easyicon_net);
             tvModule.StateImageList.Images.Add(Resources.circle_grey_64px_543524_easyicon_net);
             clsMainControl.LoadLanguage();
+            tabMain_SelectedIndexChanged(tabMain, EventArgs.Empty);
             tmrRefresh.Start();
         }
 
@@ -101,7 +104,8 @@ namespace LCM910
         {
             if (tabMain.SelectedTab == tpControl)
             {
-                clsMainControl.autoReadType = AUTO_READ_TYPE.Type_Main;
+                clsMainControl.autoReadType = AUTO_READ_TYPE.Type_ModulePara;
+                clsMainControl.autoReadModuleID = MODULE_ID.MasterControl;
             }
             else if (tabMain.SelectedTab == tpAlarm)
             {
@@ -242,37 +246,48 @@ namespace LCM910
 
         private void tsmiLogin_Click(object sender, EventArgs e)
         {
-            new FormUserALDETOR().ShowDialog(this);
+            ShowMenuDialog(new FormUserALDETOR());
         }
 
         private void tsmiLanguage_Click(object sender, EventArgs e)
         {
-            new FormLanguage().ShowDialog(this);
+            ShowMenuDialog(new FormLanguage());
         }
 
         private void tsmiMode_Click(object sender, EventArgs e)
         {
-            new FormMode().ShowDialog(this);
+            ShowMenuDialog(new FormMode());
         }
 
         private void tsmiSelectLaser_Click(object sender, EventArgs e)
         {
-            new FormSelectLaser().ShowDialog(this);
+            ShowMenuDialog(new FormSelectLaser());
         }
 
         private void tsmiChangePassword_Click(object sender, EventArgs e)
         {
-            new FormChangePassword().ShowDialog(this);
+            ShowMenuDialog(new FormChangePassword());
         }
 
         private void tsmiLicense_Click(object sender, EventArgs e)
         {
-            new FormLicense().ShowDialog(this);
+            ShowMenuDialog(new FormLicense());
         }
 
         private void tsmiAbout_Click(object sender, EventArgs e)
         {
-            new FormAbout().ShowDialog(this);
+            ShowMenuDialog(new FormAbout());
+        }
+
+        /// <summary>
+        /// 显示菜单对话框，关闭后释放
+        /// </summary>
+        private void ShowMenuDialog(Form form)
+        {
+            using (form)
+            {
+                form.ShowDialog(this);
+            }
         }
 
         private void tsmiSaveCommData_CheckedChanged(object sender, EventArgs e)

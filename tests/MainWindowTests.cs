@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using LaserStandIn;
@@ -42,12 +43,25 @@ namespace LCM910.Tests
             }
         }
 
+        private static void SetPowerFeedType(string value)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings["PowerFeedType"].Value = value;
+            config.Save(ConfigurationSaveMode.Modified);
+        }
+
         [Fact]
         public void PagesAndModulesSwitchWhatIsPolled()
         {
+            SetPowerFeedType("0");
             Laser laser = StartProgram();
             try
             {
+                // The control page shows the master's own registers, polled from the start.
+                laser[Laser.Address((int)MODULE_ID.MasterControl, (int)MASTER_ID.MachineInternalTemperature)] = BitConverter.ToUInt32(BitConverter.GetBytes(36.5f), 0);
+                TextBox temperature = Private.Get<TextBox>(clsMainControl.ctrMasterControl, "tbMachineInternalTemperature");
+                Assert.True(Link.WaitFor(() => temperature.Text == "36.50", 5000));
+
                 Get<TabControl>("tabMain").SelectedTab = Get<TabPage>("tpAlarm");
                 Assert.Equal(AUTO_READ_TYPE.Type_Alarm, clsMainControl.autoReadType);
 
@@ -58,9 +72,14 @@ namespace LCM910.Tests
                 Assert.Equal(MODULE_ID.OpticalModule2, clsMainControl.autoReadModuleID);
                 Assert.Same(clsMainControl.ctrOpticalModule, Get<TabPage>("tpModuleParam").Controls[0]);
                 Assert.True(clsMainControl.bUpdateReadStateList || Link.WaitFor(() => !clsMainControl.bUpdateReadStateList, 1000));
+
+                // PowerFeedType 0 in the settings: the power feedback node opens the first page.
+                modules.SelectedNode = modules.Nodes[0].Nodes.Cast<TreeNode>().First(node => (int)node.Tag == (int)MODULE_ID.PowerFeedback);
+                Assert.IsType<CtrPowerFeedback>(Get<TabPage>("tpModuleParam").Controls[0]);
             }
             finally
             {
+                SetPowerFeedType("1");
                 Stop(laser);
             }
         }
@@ -112,13 +131,14 @@ namespace LCM910.Tests
             {
                 for (int i = 1; i <= 12; i++)
                 {
-                    laser.AddFault(new DateTime(2026, 12, 1, 8, 0, i), 2, "故障" + i);
+                    laser.AddFault(new DateTime(2026, 12, 1, 8, 0, i), i == 12 ? 0x0102 : 2, "故障" + i);
                 }
                 CtrWorkLog901 log = clsMainControl.ctrWorkLog901;
                 Click(log, "btnReadFault_Click");
                 ListView faults = Private.Get<ListView>(log, "lvFault");
                 Assert.Equal(12, faults.Items.Count);
                 Assert.Equal("故障12", faults.Items[11].SubItems[3].Text);
+                Assert.Equal("258", faults.Items[11].SubItems[2].Text);
 
                 Assert.Contains(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_ClearSuccess), Click(log, "btnClearFault_Click")[0]);
                 Assert.Empty(faults.Items);
