@@ -45,6 +45,9 @@ namespace LCM910.Tests
                 Assert.Contains(Click(page, "btnSaveToFile_Click", path), text => text.Contains(clsMainControl.GetLang(LANG_NAME.ReadSuccessSaveCount)));
                 string line = "0x" + address.ToString("X8") + "=0000000C";
                 Assert.Contains(line, File.ReadAllLines(path));
+                // A poll answer that lands after the load puts the laser's value back in place of the file's.
+                clsMainControl.readStateThread.Abort();
+                clsMainControl.readStateThread.Join();
 
                 string[] lines = File.ReadAllLines(path);
                 File.WriteAllLines(path, lines.Select(l => l == line ? line.Replace("=0000000C", "=0000000D") : l));
