@@ -289,6 +289,11 @@ namespace LCM910
             //将时分秒转换为秒
             int iSecondsPowerOn = iPowerOn_Hours * 3600 + iPowerOn_Minutes * 60 + iPowerOn_Second;
             int iSecondsEmissionOn = iEmissionOn_Hours * 3600 + iEmissionOn_Minutes * 60 + iEmissionOn_Second;
+            if (iSecondsPowerOn < 0 || iSecondsEmissionOn < 0)
+            {
+                MessageBox.Show(clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_InvalidTime));
+                return;
+            }
 
             byte[] strData = new byte[8];
             byte[] bytlPowerOn = new byte[4];

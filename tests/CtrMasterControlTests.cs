@@ -408,6 +408,8 @@ namespace LCM910.Tests
             Ctl<TextBox>("tbEmissionOnTime_Second").Text = "0";
             Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess) }, Click("btnSetLaserUseTime_Click"));
             Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess) }, Click("btnResetLaserUseTime_Click"));
+            Ctl<TextBox>("tbPowerOnTime_Hours").Text = "-1";
+            Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.MasterModule_Msg_InvalidTime) }, Click("btnSetLaserUseTime_Click"));
             lock (laser.Received)
             {
                 // 3661 s powered on and 120 s emitting, then both zero.
