@@ -125,7 +125,7 @@ namespace LCM910
                 return;
             }
             selectedProgramInfo.iOrderCount = tempProgramInfo.iOrderCount;
-            selectedProgramInfo.orderList = tempProgramInfo.orderList;
+            selectedProgramInfo.orderList = new List<ORDER_INFO>(tempProgramInfo.orderList);
             ClearOrderPara();
             UpdateOrderList();
         }

@@ -82,6 +82,9 @@ namespace LCM910.Tests
                 Click(page, "btnProcessClear_Click");
                 Click(page, "btnProcessPaste_Click");
                 Assert.Single(page.selectedProgramInfo.orderList);
+                AddSpt(page, "20", "200", "0");
+                Click(page, "btnProcessPaste_Click");
+                Assert.Single(page.selectedProgramInfo.orderList);
                 Assert.Contains(clsMainControl.GetLang(LANG_NAME.Main_Msg_EndByStop), Click(page, "btnProcessWriteIn_Click")[0]);
                 Assert.DoesNotContain(laser.Received, line => line.StartsWith("FEFEFE68FFFF77"));
             }
