@@ -181,6 +181,7 @@ namespace LCM910
 
                     ShowChartList.Add(info);
                     ChartInfo.programPoint = new PointF(endX, endY);
+                    ChartInfo.programRingPoint = new PointF(ChartInfo.programRingPoint.X + time, ChartInfo.programRingPoint.Y);
                     ChartInfo.LevelActualPoint = new PointF(info.ActualEndPoint.X, low_Y);
 
                     break;
