@@ -233,14 +233,25 @@ namespace LCM910
         {
             try
             {
-                // Walks backwards so RemoveAt does not shift entries still to be sent, which sends
-                // queued packets newest first. An exception ends the pass and leaves the failed
-                // entry, and any older ones, queued for the next pass.
-                for (int i = sendDataList.Count() - 1; i >= 0; i--)
+                // Sends queued packets oldest first. An exception ends the pass and leaves the
+                // failed entry, and any newer ones, queued for the next pass.
+                while (true)
                 {
-                    sp.Write(sendDataList[i].sendByts, 0, sendDataList[i].sendByts.Count());
-                    sendByteCount += sendDataList[i].sendByts.Count();
-                    sendDataList.RemoveAt(i);
+                    SendData data;
+                    lock (sendDataList)
+                    {
+                        if (sendDataList.Count() == 0)
+                        {
+                            break;
+                        }
+                        data = sendDataList[0];
+                    }
+                    sp.Write(data.sendByts, 0, data.sendByts.Count());
+                    sendByteCount += data.sendByts.Count();
+                    lock (sendDataList)
+                    {
+                        sendDataList.RemoveAt(0);
+                    }
                 }
             }
             catch { }
@@ -257,7 +268,10 @@ namespace LCM910
             {
                 SendData sendDataStru = new SendData();
                 sendDataStru.sendByts = sendByts;
-                sendDataList.Add(sendDataStru);
+                lock (sendDataList)
+                {
+                    sendDataList.Add(sendDataStru);
+                }
             }
         }
         #endregion
