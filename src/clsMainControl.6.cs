@@ -897,6 +897,9 @@ namespace LCM910
                         case 6:
                             sValue = BitConverter.ToSingle(byts, 0).ToString("f" + PARAINFO.numberFormatCount.ToString());
                             break;
+                        case 7:
+                            sValue = "0x" + BitConverter.ToInt32(byts, 0).ToString("X2").PadLeft(8, '0');
+                            break;
                     }
                 }
             }
