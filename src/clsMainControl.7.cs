@@ -638,7 +638,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(uShortPara);
+                    setValue = BitConverter.GetBytes((UInt32)uShortPara);
                     break;
                 case 0x03://short
                     Int16 shortPara = 0;
@@ -655,7 +655,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(shortPara);
+                    setValue = BitConverter.GetBytes((int)shortPara);
                     break;
                 case 0x04://unsigned int
                     UInt32 uintPara = 0;
@@ -796,7 +796,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(uShortPara);
+                    setValue = BitConverter.GetBytes((UInt32)uShortPara);
                     break;
                 case 0x03://short
                     Int16 shortPara = 0;
@@ -811,7 +811,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(shortPara);
+                    setValue = BitConverter.GetBytes((int)shortPara);
                     break;
                 case 0x04://unsigned int
                     UInt32 uintPara = 0;
@@ -946,7 +946,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(uShortPara);
+                    setValue = BitConverter.GetBytes((UInt32)uShortPara);
                     break;
                 case 0x03://short
                     Int16 shortPara = 0;
@@ -963,7 +963,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(shortPara);
+                    setValue = BitConverter.GetBytes((int)shortPara);
                     break;
                 case 0x04://unsigned int
                     UInt32 uintPara = 0;
@@ -1096,7 +1096,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(uShortPara);
+                    setValue = BitConverter.GetBytes((UInt32)uShortPara);
                     break;
                 case 0x03://short
                     Int16 shortPara = 0;
@@ -1111,7 +1111,7 @@ namespace LCM910
                         bSetParaCondition = false;
                         return;
                     }
-                    setValue = BitConverter.GetBytes(shortPara);
+                    setValue = BitConverter.GetBytes((int)shortPara);
                     break;
                 case 0x04://unsigned int
                     UInt32 uintPara = 0;
