@@ -760,7 +760,7 @@ namespace LCM910
                 + (Int64)(iControlID[1]) * 0x1000000000000
                 + (Int64)(iControlID[2]) * 0x10000000000
                 + (Int64)(iControlID[3]) * 0x100000000
-                + iControlID[4] * 0x1000000
+                + (Int64)(iControlID[4]) * 0x1000000
                 + iControlID[5] * 0x10000
                 + iControlID[6] * 0x100
                 + iControlID[7];
