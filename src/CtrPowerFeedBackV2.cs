@@ -113,8 +113,8 @@ namespace LCM910
             pl = PowerCalibrate.InitReadCorrectionParaList();
 
             // 功率IC使能
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 458753));
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 459009));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2));
 
             clsMainControl.InitReadParaList(pl);
             clsMainControl.ReadPara();
@@ -154,8 +154,8 @@ namespace LCM910
             // Channel 1 maps to bit 0 and channel 4 to bit 3. Only this channel's bit is changed
             // in each enable word.
             int chlValue = channel - 1;
-            clsMainControl.SetBitPara(cbxCenterEnable.Checked, 55, 458753, chlValue);
-            clsMainControl.SetBitPara(cbxRingEnable.Checked, 55, 459009, chlValue);
+            clsMainControl.SetBitPara(cbxCenterEnable.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, chlValue);
+            clsMainControl.SetBitPara(cbxRingEnable.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, chlValue);
 
             // The grid's DataSource is the list from PowerCalibrate, so edits made in the grid are
             // already in these objects.
@@ -171,10 +171,10 @@ namespace LCM910
                 float daValue = cp.DAValue;
                 float powerValue = cp.PowerValue;
 
-                clsMainControl.SetParaValue(pd1Value, 55, pd1Addr);
-                clsMainControl.SetParaValue(pd2Value, 55, pd2Addr);
-                clsMainControl.SetParaValue(daValue, 55, daAddr);
-                clsMainControl.SetParaValue(powerValue, 55, powerAddr);
+                clsMainControl.SetParaValue(pd1Value, (int)MODULE_ID.PowerFeedback, pd1Addr);
+                clsMainControl.SetParaValue(pd2Value, (int)MODULE_ID.PowerFeedback, pd2Addr);
+                clsMainControl.SetParaValue(daValue, (int)MODULE_ID.PowerFeedback, daAddr);
+                clsMainControl.SetParaValue(powerValue, (int)MODULE_ID.PowerFeedback, powerAddr);
 
                 // Stops queuing values once any value has cleared the condition, so the error
                 // message below is shown instead of a partial set.
@@ -211,8 +211,8 @@ namespace LCM910
         {
             // Same bit mapping as btnSet_Click: channel n maps to bit n - 1.
             int chlValue = channel - 1;
-            clsMainControl.SetCheckBoxState(cbxCenterEnable, 55, 458753, chlValue);
-            clsMainControl.SetCheckBoxState(cbxRingEnable, 55, 459009, chlValue);
+            clsMainControl.SetCheckBoxState(cbxCenterEnable, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, chlValue);
+            clsMainControl.SetCheckBoxState(cbxRingEnable, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, chlValue);
 
             foreach (CalibratePoint cp in PowerCalibrate.CalibratePoints)
             {
@@ -221,10 +221,10 @@ namespace LCM910
                 int daAddr = cp.DAAddress;
                 int powerAddr = cp.PowerAddress;
 
-                string pd1Str = clsMainControl.GetParaValue(55, pd1Addr);
-                string pd2Str = clsMainControl.GetParaValue(55, pd2Addr);
-                string daStr = clsMainControl.GetParaValue(55, daAddr);
-                string powerStr = clsMainControl.GetParaValue(55, powerAddr);
+                string pd1Str = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, pd1Addr);
+                string pd2Str = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, pd2Addr);
+                string daStr = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, daAddr);
+                string powerStr = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, powerAddr);
 
                 float pd1Value;
                 // A value that is missing or not numeric shows as 0, so a failed read cannot be
@@ -278,19 +278,19 @@ namespace LCM910
         {
             // Runs every 200 ms while the control exists. It only displays values already held by
             // clsMainControl and sends no read itself.
-            tbMCUVersion.Text = clsMainControl.GetVersionParaValue(55, 262279);
+            tbMCUVersion.Text = clsMainControl.GetVersionParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.MCUVersion);
 
             // 功率IC电压
-            tbModulePowerVoltage0.Text = clsMainControl.GetParaValue(55, 393376);
-            tbModulePowerVoltage1.Text = clsMainControl.GetParaValue(55, 393632);
-            tbModulePowerVoltage2.Text = clsMainControl.GetParaValue(55, 393888);
-            tbModulePowerVoltage3.Text = clsMainControl.GetParaValue(55, 394144);
-            tbModulePowerVoltage4.Text = clsMainControl.GetParaValue(55, 394400);
-            tbModulePowerVoltage5.Text = clsMainControl.GetParaValue(55, 394656);
-            tbModulePowerVoltage6.Text = clsMainControl.GetParaValue(55, 394912);
-            tbModulePowerVoltage7.Text = clsMainControl.GetParaValue(55, 395168);
-            tbModulePowerVoltage8.Text = clsMainControl.GetParaValue(55, 395424);
-            tbModulePowerVoltage9.Text = clsMainControl.GetParaValue(55, 395680);
+            tbModulePowerVoltage0.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage1);
+            tbModulePowerVoltage1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage2);
+            tbModulePowerVoltage2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage3);
+            tbModulePowerVoltage3.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage4);
+            tbModulePowerVoltage4.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage5);
+            tbModulePowerVoltage5.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage6);
+            tbModulePowerVoltage6.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage7);
+            tbModulePowerVoltage7.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage8);
+            tbModulePowerVoltage8.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage9);
+            tbModulePowerVoltage9.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModulePowerVoltage10);
         }
 
         /// <summary>
@@ -329,10 +329,10 @@ namespace LCM910
         private void ShowReadResult()
         {
             //电压校正参数
-            tbVoltageCorrectFactor1.Text = clsMainControl.GetParaValue(55, 393220);
-            tbVoltageCorrectFactor2.Text = clsMainControl.GetParaValue(55, 393476);
-            tbSetRang.Text = clsMainControl.GetParaValue(55, 393732);
-            tbGetRang.Text = clsMainControl.GetParaValue(55, 393988);
+            tbVoltageCorrectFactor1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1);
+            tbVoltageCorrectFactor2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2);
+            tbSetRang.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.SetPowerRange);
+            tbGetRang.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.GetPowerRange);
         }
         /// <summary>
         /// Builds one read request per correction parameter, in the same order that ShowReadResult
@@ -343,10 +343,10 @@ namespace LCM910
             List<byte[]> pl = new List<byte[]>();
 
             //电压校正参数
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 393220));
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 393476));
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 393732));
-            pl.Add(clsMainControl.GetSingleReadBuffer(55, 393988));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.SetPowerRange));
+            pl.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.GetPowerRange));
 
             return pl;
         }
@@ -361,10 +361,10 @@ namespace LCM910
 
             // Each call validates its text box. Invalid text clears bSetParaCondition, which is
             // checked below.
-            clsMainControl.SetTextBoxPara(tbVoltageCorrectFactor1, 55, 393220);
-            clsMainControl.SetTextBoxPara(tbVoltageCorrectFactor2, 55, 393476);
-            clsMainControl.SetTextBoxPara(tbSetRang, 55, 393732);
-            clsMainControl.SetTextBoxPara(tbGetRang, 55, 393988);
+            clsMainControl.SetTextBoxPara(tbVoltageCorrectFactor1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1);
+            clsMainControl.SetTextBoxPara(tbVoltageCorrectFactor2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2);
+            clsMainControl.SetTextBoxPara(tbSetRang, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.SetPowerRange);
+            clsMainControl.SetTextBoxPara(tbGetRang, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.GetPowerRange);
 
             if (clsMainControl.bSetParaCondition == true)
             {

@@ -103,34 +103,34 @@ namespace LCM910
 
             // These are the channel 1 and channel 2 membership masks. Bit n of each stands for
             // module n+1, as used in ShowReadResult and btnSetPara_Click.
-            readList.Add(clsMainControl.GetSingleReadBuffer(55,458753));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55,459009));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModuleListChannel1));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModuleListChannel2));
 
 
             // Max power of modules 1 to 8. Each module's id is 256 above the previous one.
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393218));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393474));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393730));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393986));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394242));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394498));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394754));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 395010));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue1));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue2));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue3));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue4));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue5));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue6));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue7));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue8));
 
             // Max power voltage of modules 1 to 8. Each id is one above the max power id of the
             // same module.
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393219));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393475));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393731));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393987));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394243));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394499));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 394755));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 395011));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage1));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage2));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage3));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage4));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage5));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage6));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage7));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage8));
 
             // Voltage correction factors 1 and 2, also 256 apart.
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393220));
-            readList.Add(clsMainControl.GetSingleReadBuffer(55, 393476));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2));
             return readList;
 
         }
@@ -141,45 +141,45 @@ namespace LCM910
         /// </summary>
         public void ShowReadResult()
         {
-            this.tbModuleMaxPowerValue1.Text = clsMainControl.GetParaValue(55, 393218);
-            this.tbModuleMaxPowerValue2.Text = clsMainControl.GetParaValue(55, 393474);
-            this.tbModuleMaxPowerValue3.Text = clsMainControl.GetParaValue(55, 393730);
-            this.tbModuleMaxPowerValue4.Text = clsMainControl.GetParaValue(55, 393986);
-            this.tbModuleMaxPowerValue5.Text = clsMainControl.GetParaValue(55, 394242);
-            this.tbModuleMaxPowerValue6.Text = clsMainControl.GetParaValue(55, 394498);
-            this.tbModuleMaxPowerValue7.Text = clsMainControl.GetParaValue(55, 394754);
-            this.tbModuleMaxPowerValue8.Text = clsMainControl.GetParaValue(55, 395010);
+            this.tbModuleMaxPowerValue1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue1);
+            this.tbModuleMaxPowerValue2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue2);
+            this.tbModuleMaxPowerValue3.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue3);
+            this.tbModuleMaxPowerValue4.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue4);
+            this.tbModuleMaxPowerValue5.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue5);
+            this.tbModuleMaxPowerValue6.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue6);
+            this.tbModuleMaxPowerValue7.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue7);
+            this.tbModuleMaxPowerValue8.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue8);
 
-            this.tbModuleMaxPowerVoltage1.Text = clsMainControl.GetParaValue(55, 393219);
-            this.tbModuleMaxPowerVoltage2.Text = clsMainControl.GetParaValue(55, 393475);
-            this.tbModuleMaxPowerVoltage3.Text = clsMainControl.GetParaValue(55, 393731);
-            this.tbModuleMaxPowerVoltage4.Text = clsMainControl.GetParaValue(55, 393987);
-            this.tbModuleMaxPowerVoltage5.Text = clsMainControl.GetParaValue(55, 394243);
-            this.tbModuleMaxPowerVoltage6.Text = clsMainControl.GetParaValue(55, 394499);
-            this.tbModuleMaxPowerVoltage7.Text = clsMainControl.GetParaValue(55, 394755);
-            this.tbModuleMaxPowerVoltage8.Text = clsMainControl.GetParaValue(55, 395011);
+            this.tbModuleMaxPowerVoltage1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage1);
+            this.tbModuleMaxPowerVoltage2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage2);
+            this.tbModuleMaxPowerVoltage3.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage3);
+            this.tbModuleMaxPowerVoltage4.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage4);
+            this.tbModuleMaxPowerVoltage5.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage5);
+            this.tbModuleMaxPowerVoltage6.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage6);
+            this.tbModuleMaxPowerVoltage7.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage7);
+            this.tbModuleMaxPowerVoltage8.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage8);
 
-            this.tbVoltageCorrectFactor1.Text = clsMainControl.GetParaValue(55, 393220);
-            this.tbVoltageCorrectFactor2.Text = clsMainControl.GetParaValue(55, 393476);
+            this.tbVoltageCorrectFactor1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1);
+            this.tbVoltageCorrectFactor2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2);
 
             // Bit index 0 to 7 is module 1 to 8. Channel 1 uses the first mask id and channel 2
             // the second.
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module1, 55, 458753, 0);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module2, 55, 458753, 1);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module3, 55, 458753, 2);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module4, 55, 458753, 3);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module5, 55, 458753, 4);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module6, 55, 458753, 5);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module7, 55, 458753, 6);
-            clsMainControl.SetCheckBoxState(this.cbxChannel1Module8, 55, 458753, 7);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module1, 55, 459009, 0);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module2, 55, 459009, 1);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module3, 55, 459009, 2);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module4, 55, 459009, 3);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module5, 55, 459009, 4);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module6, 55, 459009, 5);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module7, 55, 459009, 6);
-            clsMainControl.SetCheckBoxState(this.cbxChannel2Module8, 55, 459009, 7);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 0);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 1);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module3, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 2);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module4, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 3);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module5, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 4);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module6, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 5);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module7, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 6);
+            clsMainControl.SetCheckBoxState(this.cbxChannel1Module8, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 7);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 0);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 1);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module3, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 2);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module4, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 3);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module5, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 4);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module6, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 5);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module7, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 6);
+            clsMainControl.SetCheckBoxState(this.cbxChannel2Module8, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 7);
         }
 
 
@@ -194,45 +194,45 @@ namespace LCM910
             // Cleared so that entries from an earlier click are not sent with this one.
             clsMainControl.setParaList.Clear();
 
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue1, 55, 393218);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue2, 55, 393474);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue3, 55, 393730);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue4, 55, 393986);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue5, 55, 394242);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue6, 55, 394498);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue7, 55, 394754);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue8, 55, 395010);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue1);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue2);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue3, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue3);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue4, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue4);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue5, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue5);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue6, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue6);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue7, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue7);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerValue8, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerValue8);
 
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage1, 55, 393219);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage2, 55, 393475);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage3, 55, 393731);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage4, 55, 393987);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage5, 55, 394243);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage6, 55, 394499);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage7, 55, 394755);
-            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage8, 55, 395011);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage1);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage2);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage3, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage3);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage4, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage4);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage5, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage5);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage6, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage6);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage7, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage7);
+            clsMainControl.SetTextBoxPara(this.tbModuleMaxPowerVoltage8, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleMaxPowerVoltage8);
 
-            clsMainControl.SetTextBoxPara(this.tbVoltageCorrectFactor1, 55, 393220);
-            clsMainControl.SetTextBoxPara(this.tbVoltageCorrectFactor2, 55, 393476);
+            clsMainControl.SetTextBoxPara(this.tbVoltageCorrectFactor1, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor1);
+            clsMainControl.SetTextBoxPara(this.tbVoltageCorrectFactor2, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.VoltageCorrectFactor2);
             
 
             // Same bit layout as ShowReadResult. All 8 bits of a channel share one id.
-            clsMainControl.SetBitPara(this.cbxChannel1Module1.Checked, 55, 458753, 0);
-            clsMainControl.SetBitPara(this.cbxChannel1Module2.Checked, 55, 458753, 1);
-            clsMainControl.SetBitPara(this.cbxChannel1Module3.Checked, 55, 458753, 2);
-            clsMainControl.SetBitPara(this.cbxChannel1Module4.Checked, 55, 458753, 3);
-            clsMainControl.SetBitPara(this.cbxChannel1Module5.Checked, 55, 458753, 4);
-            clsMainControl.SetBitPara(this.cbxChannel1Module6.Checked, 55, 458753, 5);
-            clsMainControl.SetBitPara(this.cbxChannel1Module7.Checked, 55, 458753, 6);
-            clsMainControl.SetBitPara(this.cbxChannel1Module8.Checked, 55, 458753, 7);
-            clsMainControl.SetBitPara(this.cbxChannel2Module1.Checked, 55, 459009, 0);
-            clsMainControl.SetBitPara(this.cbxChannel2Module2.Checked, 55, 459009, 1);
-            clsMainControl.SetBitPara(this.cbxChannel2Module3.Checked, 55, 459009, 2);
-            clsMainControl.SetBitPara(this.cbxChannel2Module4.Checked, 55, 459009, 3);
-            clsMainControl.SetBitPara(this.cbxChannel2Module5.Checked, 55, 459009, 4);
-            clsMainControl.SetBitPara(this.cbxChannel2Module6.Checked, 55, 459009, 5);
-            clsMainControl.SetBitPara(this.cbxChannel2Module7.Checked, 55, 459009, 6);
-            clsMainControl.SetBitPara(this.cbxChannel2Module8.Checked, 55, 459009, 7);
+            clsMainControl.SetBitPara(this.cbxChannel1Module1.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 0);
+            clsMainControl.SetBitPara(this.cbxChannel1Module2.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 1);
+            clsMainControl.SetBitPara(this.cbxChannel1Module3.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 2);
+            clsMainControl.SetBitPara(this.cbxChannel1Module4.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 3);
+            clsMainControl.SetBitPara(this.cbxChannel1Module5.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 4);
+            clsMainControl.SetBitPara(this.cbxChannel1Module6.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 5);
+            clsMainControl.SetBitPara(this.cbxChannel1Module7.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 6);
+            clsMainControl.SetBitPara(this.cbxChannel1Module8.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel1, 7);
+            clsMainControl.SetBitPara(this.cbxChannel2Module1.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 0);
+            clsMainControl.SetBitPara(this.cbxChannel2Module2.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 1);
+            clsMainControl.SetBitPara(this.cbxChannel2Module3.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 2);
+            clsMainControl.SetBitPara(this.cbxChannel2Module4.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 3);
+            clsMainControl.SetBitPara(this.cbxChannel2Module5.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 4);
+            clsMainControl.SetBitPara(this.cbxChannel2Module6.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 5);
+            clsMainControl.SetBitPara(this.cbxChannel2Module7.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 6);
+            clsMainControl.SetBitPara(this.cbxChannel2Module8.Checked, (int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.ModuleListChannel2, 7);
 
             if (clsMainControl.bSetParaCondition)
             {
@@ -268,15 +268,15 @@ namespace LCM910
             // Ticks every 200 ms once the control is created, because the timer is enabled in the
             // designer. These ids are not in InitReadParaList, so this panel's read does not
             // request them.
-            this.tbMCUVersion.Text = clsMainControl.GetVersionParaValue(55, 262279);
-            this.lblModulePowerVoltage1.Text = clsMainControl.GetParaValue(55,393376);
-            this.lblModulePowerVoltage2.Text = clsMainControl.GetParaValue(55,393632);
-            this.lblModulePowerVoltage3.Text = clsMainControl.GetParaValue(55,393888);
-            this.lblModulePowerVoltage4.Text = clsMainControl.GetParaValue(55,394144);
-            this.lblModulePowerVoltage5.Text = clsMainControl.GetParaValue(55,394400);
-            this.lblModulePowerVoltage6.Text = clsMainControl.GetParaValue(55,394656);
-            this.lblModulePowerVoltage7.Text = clsMainControl.GetParaValue(55,394912);
-            this.lblModulePowerVoltage8.Text = clsMainControl.GetParaValue(55,395168);
+            this.tbMCUVersion.Text = clsMainControl.GetVersionParaValue((int)MODULE_ID.PowerFeedback, (int)POWER_FEEDBACK_ID.MCUVersion);
+            this.lblModulePowerVoltage1.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage1);
+            this.lblModulePowerVoltage2.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage2);
+            this.lblModulePowerVoltage3.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage3);
+            this.lblModulePowerVoltage4.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage4);
+            this.lblModulePowerVoltage5.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage5);
+            this.lblModulePowerVoltage6.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage6);
+            this.lblModulePowerVoltage7.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage7);
+            this.lblModulePowerVoltage8.Text = clsMainControl.GetParaValue((int)MODULE_ID.PowerFeedback,(int)POWER_FEEDBACK_ID.ModulePowerVoltage8);
 
         }
     }

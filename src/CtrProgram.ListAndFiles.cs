@@ -596,7 +596,7 @@ namespace LCM910
 
         private void tmr_ShowState_Tick(object sender, EventArgs e)
         {
-            bool weima = clsMainControl.GetBitState(62, 458757, 28, false, true);
+            bool weima = clsMainControl.GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable, 28, false, true);
             if (this.bProgramModeTimeUnit100MicroSecond != weima)
             {
                 this.bProgramModeTimeUnit100MicroSecond = weima;

@@ -410,27 +410,27 @@ namespace LCM910
             // here.
             OptacalModuleNames = new Dictionary<int, string>();
 
-            SetModuleVisible(62, 458753, 0);
-            SetModuleVisible(62, 458753, 1);
-            SetModuleVisible(62, 458753, 2);
-            SetModuleVisible(62, 458753, 3);
-            SetModuleVisible(62, 458753, 4);
-            SetModuleVisible(62, 458753, 5);
-            SetModuleVisible(62, 458753, 6);
-            SetModuleVisible(62, 458753, 7);
-            SetModuleVisible(62, 458753, 8);
-            SetModuleVisible(62, 458753, 9);
-            SetModuleVisible(62, 458753, 10);
-            SetModuleVisible(62, 458753, 11);
-            SetModuleVisible(62, 458753, 12);
-            SetModuleVisible(62, 458753, 13);
-            SetModuleVisible(62, 458753, 14);
-            SetModuleVisible(62, 458753, 15);
-            SetModuleVisible(62, 458753, 16);
-            SetModuleVisible(62, 458753, 17);
-            SetModuleVisible(62, 458753, 18);
-            SetModuleVisible(62, 458753, 19);
-            SetModuleVisible(62, 458753, 20);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 0);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 1);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 2);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 3);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 4);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 5);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 6);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 7);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 8);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 9);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 10);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 11);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 12);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 13);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 14);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 15);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 16);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 17);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 18);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 19);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 20);
         }
 
         private void GetPowerModuleName()
@@ -439,26 +439,26 @@ namespace LCM910
             // the power status type.
             OptacalModuleNames = new Dictionary<int, string>();
 
-            SetModuleVisible(62, 458753, 1);
-            SetModuleVisible(62, 458753, 2);
-            SetModuleVisible(62, 458753, 3);
-            SetModuleVisible(62, 458753, 4);
-            SetModuleVisible(62, 458753, 5);
-            SetModuleVisible(62, 458753, 6);
-            SetModuleVisible(62, 458753, 7);
-            SetModuleVisible(62, 458753, 8);
-            SetModuleVisible(62, 458753, 9);
-            SetModuleVisible(62, 458753, 10);
-            SetModuleVisible(62, 458753, 11);
-            SetModuleVisible(62, 458753, 12);
-            SetModuleVisible(62, 458753, 13);
-            SetModuleVisible(62, 458753, 14);
-            SetModuleVisible(62, 458753, 15);
-            SetModuleVisible(62, 458753, 16);
-            SetModuleVisible(62, 458753, 17);
-            SetModuleVisible(62, 458753, 18);
-            SetModuleVisible(62, 458753, 19);
-            SetModuleVisible(62, 458753, 20);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 1);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 2);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 3);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 4);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 5);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 6);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 7);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 8);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 9);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 10);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 11);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 12);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 13);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 14);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 15);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 16);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 17);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 18);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 19);
+            SetModuleVisible((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, 20);
         }
 
         private void SetModuleVisible(int moduleID, int controlID, int index)
