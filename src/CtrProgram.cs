@@ -295,7 +295,7 @@ namespace LCM910
         {
             // Reads the controller's time-unit bit. Call this again after reconnecting, or the
             // WAIT, SPT and SPR values will be shown in the wrong unit.
-            bProgramModeTimeUnit100MicroSecond = clsMainControl.GetBitState(62, 458757, 28, false, true);    //获取指令集时间单位状态
+            bProgramModeTimeUnit100MicroSecond = clsMainControl.GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable, 28, false, true);    //获取指令集时间单位状态
         }
 
         //读取计划列表信息

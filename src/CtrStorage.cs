@@ -984,8 +984,8 @@ namespace LCM910
         {
             // The read values are used directly as combo indexes. A device value outside 0–7 would
             // make SelectedIndex throw.
-            int portTime = (int)clsMainControl.GetNumParaValue(41, 262145);
-            int externalTime = (int)clsMainControl.GetNumParaValue(41, 262161);
+            int portTime = (int)clsMainControl.GetNumParaValue((int)MODULE_ID.DataStorage, 262145);
+            int externalTime = (int)clsMainControl.GetNumParaValue((int)MODULE_ID.DataStorage, 262161);
 
             // The port-time index also sets the record limit used by btnSave.
             recordTimeIndex = portTime;
@@ -998,8 +998,8 @@ namespace LCM910
         {
             //读取时间参数
             List<byte[]> readList = new List<byte[]>();
-            readList.Add(clsMainControl.GetSingleReadBuffer(41, 262145));
-            readList.Add(clsMainControl.GetSingleReadBuffer(41, 262161));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.DataStorage, 262145));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.DataStorage, 262161));
 
             return readList;
         }
@@ -1012,8 +1012,8 @@ namespace LCM910
             clsMainControl.bSetParaCondition = true;
             clsMainControl.setParaList.Clear();
 
-            clsMainControl.SetComBoxPara(cmbPortTime, 41, 262145);
-            clsMainControl.SetComBoxPara(cmbExternalTime, 41, 262161);
+            clsMainControl.SetComBoxPara(cmbPortTime, (int)MODULE_ID.DataStorage, 262145);
+            clsMainControl.SetComBoxPara(cmbExternalTime, (int)MODULE_ID.DataStorage, 262161);
 
             if (clsMainControl.bSetParaCondition)
             {
@@ -1098,7 +1098,7 @@ namespace LCM910
             #endregion 先将dgv画面重置
 
             // 获取版本号
-            string versionString = clsMainControl.GetNewVersionParaValue(41, 262279);
+            string versionString = clsMainControl.GetNewVersionParaValue((int)MODULE_ID.DataStorage, 262279);
             lblVersion.Text = versionString;
 
             // Only checked master, optical, temperature and power status bits are collected.
@@ -1174,7 +1174,7 @@ namespace LCM910
 
             // The version parameter is the first entry of the read list, and ShowDataStorage reads
             // its value from the same batch.
-            readList.Add(clsMainControl.GetSingleReadBuffer(41, 262279));
+            readList.Add(clsMainControl.GetSingleReadBuffer((int)MODULE_ID.DataStorage, 262279));
 
             //主控模块
             var moduleId = 0;

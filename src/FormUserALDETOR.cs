@@ -72,7 +72,7 @@ namespace LCM910
                 lblTitlePassword.Visible = true;
                 tbPassword.Visible = true;
                 tbPassword.PasswordChar = '\0';
-                if (clsMainControl.GetBitState(62, 459393, 21, true, false))
+                if (clsMainControl.GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState3, 21, true, false))
                 {
                     lblTitleIdentificationCode.Visible = true;
                     lblLaserCode.Visible = true;
@@ -110,7 +110,7 @@ namespace LCM910
         public void CheckPassword()
         {
             byte[] bytePass = new byte[8];
-            if (clsMainControl.GetBitState(62, 459393, 21, true, false))
+            if (clsMainControl.GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState3, 21, true, false))
             {
                 if (tbPassword.Text.Trim().Length < 4 || tbPassword.Text.Trim().Length > 16) { MessageBox.Show("密码长度不能超过16并且长度不能小于4"); return; }
                 if (!clsMainControl.PassStrToHexByte2(tbPassword.Text.Trim(), ref bytePass)) { MessageBox.Show(clsMainControl.GetLang(LANG_NAME.Reset_Msg_FormatError)); return; }

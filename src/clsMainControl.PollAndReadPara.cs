@@ -188,14 +188,14 @@ namespace LCM910
                     if(!bInitParaSuccess)
                     {
                         //判断获取到的值是否已经是正常值
-                        if(GetInitParaValue(GetCompleteID(0x3E, 0x70005)) == "-")
+                        if(GetInitParaValue(GetCompleteID((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable)) == "-")
                         {
                             // These three start-up parameters are sent as a PARA message and are
                             // resent on every pass until 0x70005 gives a value.
                             List<byte[]> paraList = new List<byte[]>();
-                            paraList.Add(GetSingleReadBuffer(0x3E, 0x70005));
-                            paraList.Add(GetSingleReadBuffer(0x3E, 0x40115));
-                            paraList.Add(GetSingleReadBuffer(0x3E, 0x40215));
+                            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable));
+                            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.PowerLinearTargetPowerCount));
+                            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.QCWPowerLinearTargetPowerCount));
                             for (int i = 0; i < paraList.Count; i++)
                             {
                                 byte[] paras = paraList[i];
@@ -236,9 +236,9 @@ namespace LCM910
             // recReadTime keeps old values from counting as fresh.
             bInitParaSuccess = false;
             List<byte[]> paraList = new List<byte[]>();
-            paraList.Add(GetSingleReadBuffer(0x3E, 0x70005));
-            paraList.Add(GetSingleReadBuffer(0x3E, 0x40115));
-            paraList.Add(GetSingleReadBuffer(0x3E, 0x40215));
+            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.DetectEnable));
+            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.PowerLinearTargetPowerCount));
+            paraList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.QCWPowerLinearTargetPowerCount));
             for (int i = 0; i < paraList.Count; i++)
             {
                 byte[] paras = paraList[i];
@@ -553,7 +553,7 @@ namespace LCM910
             foreach (MODULE_ID obj in Enum.GetValues(typeof(MODULE_ID)))
             {
                 //ModuleID模块默认是无效的，具体要参考MODULE_ID_ENABLE表格中的具体位
-                if (((int)obj < 0x20 && GetBitState(0x3E, 0x70001, (int)obj, false, true)) || ((int)obj >= 0x20 && GetBitState(0x3E, 0x70101, (int)obj - 0x20, false, true)))
+                if (((int)obj < 0x20 && GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L, (int)obj, false, true)) || ((int)obj >= 0x20 && GetBitState((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32H, (int)obj - 0x20, false, true)))
                 {
                     switch (obj)
                     {

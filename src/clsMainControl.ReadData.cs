@@ -738,32 +738,32 @@ namespace LCM910
         public static void InitReadConstStateList()
         {
             autoReadConstParaList = new List<byte[]>();
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070081));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070181));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070281));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070381));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070481));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x078081));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x060086));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x068086));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x0600a6));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x0680a6));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState1));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState2));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState3));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState4));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentState5));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentStateR));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SetPowerPercentF32));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SetPowerPercentRingF32));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentLaserPowerPower));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentLaserPowerPowerRing));
             autoReadConstParaList.Add(GetSingleReadBuffer(0x00, 0x0600a2));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040087));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.MCUVersion));
             autoReadConstParaList.Add(GetSingleReadBuffer(0x3b, 0x070081));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070001));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070101));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040003));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040004));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32L));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SlaveControlOnline32H));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserSN));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserPower));
 
 
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040204));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040304));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserCenterPower));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserRingPower));
 
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040115));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x040215));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070092));
-            autoReadConstParaList.Add(GetSingleReadBuffer(0x3e, 0x070282));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.PowerLinearTargetPowerCount));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.QCWPowerLinearTargetPowerCount));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.CurrentWarning));
+            autoReadConstParaList.Add(GetSingleReadBuffer((int)MODULE_ID.MasterControl, (int)MASTER_ID.SensorAlarm));
 
         }
 
