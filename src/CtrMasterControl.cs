@@ -528,7 +528,7 @@ namespace LCM910
                 {
                     SaveFileDialog fileDialog = new SaveFileDialog();
                     fileDialog.Title = "Save";
-                    fileDialog.FileName = "SN-" + clsMainControl.GetParaValue((int)MODULE_ID.MasterControl, (int)MASTER_ID.LaserSN) + " Date-" + DateTime.Now.ToString("yyyyMMddHHmmss");
+                    fileDialog.FileName = "SN-" + clsMainControl.GetParaValue(masterModuleID, (int)MASTER_ID.LaserSN) + " Date-" + DateTime.Now.ToString("yyyyMMddHHmmss");
                     fileDialog.Filter = "rlp910文件(.rlp910)|*.rlp910"; ;
                     fileDialog.InitialDirectory = Application.StartupPath + @"\Parameter_LCM910";
                     if (fileDialog.ShowDialog() == DialogResult.OK)
