@@ -78,9 +78,9 @@ namespace LCM910
 
         QCWPowerLinearTargetPowerCount = 0x040215,
 
-        RingPowerLinearTargetPowerCount = 0x048015,
+        RingPowerLinearTargetPowerCount = 0x048115,
 
-        RingQCWPowerLinearTargetPowerCount = 0x048115,
+        RingQCWPowerLinearTargetPowerCount = 0x048215,
 
         /// <summary>
         /// There are thirty-two indexed points, 0 to 31, so the middle byte runs 0x00 to 0x1F.
